@@ -1,0 +1,5 @@
+using UnityEngine;
+public class GUIManager : MonoBehaviour
+{
+	public static bool continue_checkpoint;
+}
