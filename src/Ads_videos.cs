@@ -46,8 +46,8 @@ public class Ads_videos : MonoBehaviour
 		}
 		PlayerPrefs.SetInt ("Video_Options", 2);
 
+		adBool = true;
 		for (int e = 0; e < 3; e++) {
-			adBool = true;
 			if (adBool) {
 				if (admob.Admob.Instance ().isRewardedVideoReady ()) {
 					admob.Admob.Instance ().showRewardedVideo ();
@@ -61,7 +61,9 @@ public class Ads_videos : MonoBehaviour
 				}
 			}
 		}
-		GUIManager.continue_checkpoint = true;
+	}
+	void OnDestroy() {
+		admob.Admob.Instance ().rewardedVideoEventHandler -= onRewardedVideoEvent;
 	}
 	void onRewardedVideoEvent( string eventName ,string msg ){
 		admob.Admob ad = admob.Admob.Instance ();

@@ -1,3 +1,4 @@
+using System;
 using admob;
 using UnityEngine;
 using UnityEngine.Advertisements;
@@ -12,6 +13,9 @@ public class Ads_videosTests
 	[Fact]
 	public void CoinsVideoAddsHundredAndLoadsTheNext()
 	{
+		var destroyed = new Ads_videos();
+		Program.Send(destroyed, "Start");
+		Program.Send(destroyed, "OnDestroy");
 		PlayerPrefs.SetInt("TotalCoins", 250);
 		ads.free_video_1_dekho();
 		Assert.Equal(350, PlayerPrefs.GetInt("TotalCoins"));
@@ -28,7 +32,12 @@ public class Ads_videosTests
 		PlayerPrefs.SetInt("ADSUNLOCK", adsUnlock);
 		Admob.Instance().removedBanner = null;
 		GUIManager.continue_checkpoint = false;
+		int shown = 0;
+		Action<string, string> count = (eventName, msg) => shown++;
+		Admob.Instance().rewardedVideoEventHandler += count;
 		ads.free_video_2_dekho();
+		Admob.Instance().rewardedVideoEventHandler -= count;
+		Assert.Equal(1, shown);
 		Assert.True(GUIManager.continue_checkpoint);
 		Assert.Equal(removedBanner, Admob.Instance().removedBanner);
 	}
@@ -43,7 +52,10 @@ public class Ads_videosTests
 		Advertisement.Result = result;
 		PlayerPrefs.SetInt("TotalCoins", 250);
 		ads.free_video_1_dekho();
+		GUIManager.continue_checkpoint = false;
+		ads.free_video_2_dekho();
 		Admob.Instance().rewardedVideo = video;
 		Assert.Equal(coins, PlayerPrefs.GetInt("TotalCoins"));
+		Assert.Equal(result == ShowResult.Finished, GUIManager.continue_checkpoint);
 	}
 }
