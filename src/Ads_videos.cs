@@ -66,7 +66,6 @@ public class Ads_videos : MonoBehaviour
 		admob.Admob.Instance ().rewardedVideoEventHandler -= onRewardedVideoEvent;
 	}
 	void onRewardedVideoEvent( string eventName ,string msg ){
-		admob.Admob ad = admob.Admob.Instance ();
 		if (eventName == admob.AdmobEvent.onRewarded) {
 			if(PlayerPrefs.GetInt ("Video_Options")==1)
 			{
@@ -89,7 +88,7 @@ public class Ads_videos : MonoBehaviour
 			
 			// Another rewarded video is loaded after each reward so the next request can find one
 			// ready.
-			ad.loadRewardedVideo("ca-app-pub-0000000000000000/0000000000");
+			admob.Admob.Instance ().loadRewardedVideo("ca-app-pub-0000000000000000/0000000000");
 		}
 		
 		Debug.Log( "handler onRewardedVideoEvent---" + eventName + "   " + msg );
